@@ -313,6 +313,14 @@ public class wordsPics : MonoBehaviour
 		words.Add(new List<string> { "hespê belek", "zebra" });
 	}
 	
+	/// <summary>
+	/// Unity calls Awake, never Main, so the list is filled here, before Start counts it.
+	/// </summary>
+	public void Awake()
+	{
+		Main();
+	}
+	
 	public void Start()
 	{
 		// PlayerPrefs.GetInt returns 0 for a missing key, so this block runs on the very first

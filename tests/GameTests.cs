@@ -1,0 +1,104 @@
+// Each test starts from empty preferences and builds the scene through the example, as the start does.
+// They share one class, so they run one at a time: PlayerPrefs is shared.
+using System.Diagnostics;
+using System.Text;
+using UnityEngine;
+using UnityEngine.UI;
+using Xunit;
+
+public class GameTests
+{
+	public GameTests()
+	{
+		PlayerPrefs.DeleteAll();
+	}
+	
+	private static string text(GameObject gameObject)
+	{
+		return gameObject.GetComponentInChildren<Text>().text;
+	}
+	
+	private static void masterAllBut(int word)
+	{
+		for (int i = 0; i < 300; i++)
+		{
+			PlayerPrefs.SetInt("spScore" + i, i == word ? 0 : 5);
+		}
+	}
+	
+	/// <summary>
+	/// A new launch of the example in its own process, fed the typed clicks; returns what it printed.
+	/// </summary>
+	private static string launch(string clicks)
+	{
+		ProcessStartInfo start = new ProcessStartInfo("dotnet", typeof(Program).Assembly.Location)
+		{
+			RedirectStandardInput = true,
+			RedirectStandardOutput = true,
+			RedirectStandardError = true,
+			StandardOutputEncoding = Encoding.UTF8
+		};
+		using (Process example = Process.Start(start))
+		{
+			example.BeginErrorReadLine();
+			example.StandardInput.Write(clicks);
+			example.StandardInput.Close();
+			string output = example.StandardOutput.ReadToEnd();
+			example.WaitForExit();
+			return output;
+		}
+	}
+	
+	[Fact]
+	public void firstLaunchShowsScoreZeroAndTheQuestionsPictureAndWord()
+	{
+		Program.load("start");
+		wordsPics game = Program.game;
+		Assert.Equal(1, PlayerPrefs.GetInt("firstPlay"));
+		Assert.Equal(1, PlayerPrefs.GetInt("volume"));
+		Assert.Equal("Your Score: 0 / 1500", text(game.score));
+		Assert.Same(game.Sprites[game.globalNumber], game.pic.GetComponentInChildren<RawImage>().texture);
+		Assert.Contains(game.words[game.globalNumber][0], new[] { text(game.button1), text(game.button2) });
+	}
+	
+	[Fact]
+	public void questionsSkipMasteredWordsAndTheSuccessPanelShowsOnce()
+	{
+		masterAllBut(123);
+		Program.load("start");
+		wordsPics game = Program.game;
+		Assert.Equal(123, game.globalNumber);
+		Assert.False(game.finalSuccess.activeSelf);
+		PlayerPrefs.SetInt("spScore123", 5);
+		game.create();
+		Assert.True(game.finalSuccess.activeSelf);
+		game.finalSuccess.SetActive(false);
+		game.create();
+		Assert.False(game.finalSuccess.activeSelf);
+	}
+	
+	[Fact]
+	public void replayKeepsTheScoresAndResetStartsAsAFirstLaunch()
+	{
+		Program.load("start");
+		wordsPics first = Program.game;
+		PlayerPrefs.SetInt("spScore7", 3);
+		PlayerPrefs.SetInt("volume", 0);
+		Program.click("replay");
+		Assert.NotSame(first, Program.game);
+		Assert.Equal("Your Score: 3 / 1500", text(Program.game.score));
+		Program.click("reset");
+		Assert.Equal(0, PlayerPrefs.GetInt("spScore7"));
+		Assert.Equal(1, PlayerPrefs.GetInt("volume"));
+		Assert.Equal("Your Score: 0 / 1500", text(Program.game.score));
+	}
+	
+	[Fact]
+	public void rateOpensTheStorePageAndQuitEndsTheExample()
+	{
+		string output = launch("rate\nquit\nreplay\n");
+		Assert.Contains("https://play.google.com/store/apps/details?id=", output);
+		// The first screen and the one after rate; nothing after quit.
+		Assert.Equal(2, output.Split("Your Score:").Length - 1);
+	}
+}
