@@ -69,6 +69,12 @@ public static class Program
 	{
 		switch (line.Trim())
 		{
+			case "1":
+				game.answer(0);
+				break;
+			case "2":
+				game.answer(1);
+				break;
 			case "replay":
 				game.replay();
 				break;

@@ -420,6 +420,20 @@ public class wordsPics : MonoBehaviour
 		}
 	}
 	
+	/// <summary>
+	/// button1 calls this with 0 and button2 with 1, the numbering that number uses. The click is right
+	/// when the clicked button shows the word to find, since two entries can share a Kurdish word.
+	/// </summary>
+	public void answer(int button)
+	{
+		GameObject clicked = button == 0 ? button1 : button2;
+		if (clicked.GetComponentInChildren<Text>().text == words[globalNumber][0])
+		{
+			PlayerPrefs.SetInt("spScore" + globalNumber, Math.Min(5, PlayerPrefs.GetInt("spScore" + globalNumber) + 1));
+		}
+		create();
+	}
+	
 	public void quit()
 	{
 		Application.Quit();

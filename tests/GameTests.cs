@@ -27,6 +27,14 @@ public class GameTests
 	}
 	
 	/// <summary>
+	/// The typed click of a button that shows the word to find.
+	/// </summary>
+	private static string rightButton()
+	{
+		return text(Program.game.button1) == Program.game.words[Program.game.globalNumber][0] ? "1" : "2";
+	}
+	
+	/// <summary>
 	/// A new launch of the example in its own process, fed the typed clicks; returns what it printed.
 	/// </summary>
 	private static string launch(string clicks)
@@ -100,5 +108,45 @@ public class GameTests
 		Assert.Contains("https://play.google.com/store/apps/details?id=", output);
 		// The first screen and the one after rate; nothing after quit.
 		Assert.Equal(2, output.Split("Your Score:").Length - 1);
+	}
+	
+	[Fact]
+	public void aRightClickScoresTheWordAndTheScoreIsKept()
+	{
+		Program.load("start");
+		int word = Program.game.globalNumber;
+		Program.click(rightButton());
+		Assert.Equal(1, PlayerPrefs.GetInt("spScore" + word));
+		Assert.Equal("Your Score: 1 / 1500", text(Program.game.score));
+		Program.click("replay");
+		Assert.Equal("Your Score: 1 / 1500", text(Program.game.score));
+		Assert.Contains("Your Score: 1 / 1500", launch(""));
+	}
+	
+	[Fact]
+	public void aWrongClickChangesNoScore()
+	{
+		Program.load("start");
+		while (text(Program.game.button1) == text(Program.game.button2))
+		{
+			Program.game.create();
+		}
+		Program.click(rightButton() == "1" ? "2" : "1");
+		Assert.Equal("Your Score: 0 / 1500", text(Program.game.score));
+	}
+	
+	[Fact]
+	public void theFifthRightAnswerOfTheLastWordShowsSuccessAndNoWordPassesFive()
+	{
+		masterAllBut(42);
+		Program.load("start");
+		for (int i = 0; i < 5; i++)
+		{
+			Assert.False(Program.game.finalSuccess.activeSelf);
+			Program.click(rightButton());
+		}
+		Assert.True(Program.game.finalSuccess.activeSelf);
+		Program.click(rightButton());
+		Assert.Equal("Your Score: 1500 / 1500", text(Program.game.score));
 	}
 }
