@@ -75,6 +75,12 @@ public static class Program
 			case "2":
 				game.answer(1);
 				break;
+			case "mute":
+				game.muteSound();
+				break;
+			case "sound":
+				game.playSound();
+				break;
 			case "replay":
 				game.replay();
 				break;
@@ -96,6 +102,14 @@ public static class Program
 			+ " | 1: " + game.button1.GetComponentInChildren<Text>().text
 			+ " | 2: " + game.button2.GetComponentInChildren<Text>().text
 			+ " | " + game.score.GetComponentInChildren<Text>().text
-			+ " | success panel: " + (game.finalSuccess.activeSelf ? "shown" : "hidden");
+			+ " | success panel: " + shown(game.finalSuccess)
+			+ " | muteButton: " + shown(game.muteButton)
+			+ " | soundButton: " + shown(game.soundButton)
+			+ " | volume: " + AudioListener.volume;
+	}
+	
+	private static string shown(GameObject gameObject)
+	{
+		return gameObject.activeSelf ? "shown" : "hidden";
 	}
 }

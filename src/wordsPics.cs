@@ -334,9 +334,11 @@ public class wordsPics : MonoBehaviour
 		}
 		if (PlayerPrefs.GetInt("volume") == 0)
 		{
+			muteSound();
 		}
 		if (PlayerPrefs.GetInt("volume") == 1)
 		{
+			playSound();
 		}
 		// words must already hold the list here, because the total, the random picks and every
 		// saved-score key are all derived from its count and indexes.
@@ -465,20 +467,22 @@ public class wordsPics : MonoBehaviour
 	}
 	
 	/// <summary>
-	/// Stores 1 for sound on and swaps the buttons so only the mute button is visible.
+	/// Turns the audio up, stores 1 for sound on and swaps the buttons so only the mute button is visible.
 	/// </summary>
 	public void playSound()
 	{
+		AudioListener.volume = 1;
 		soundButton.SetActive(false);
 		muteButton.SetActive(true);
 		PlayerPrefs.SetInt("volume", 1);
 	}
 	
 	/// <summary>
-	/// Stores 0 for sound off and swaps the buttons so only the sound button is visible.
+	/// Silences the audio, stores 0 for sound off and swaps the buttons so only the sound button is visible.
 	/// </summary>
 	public void muteSound()
 	{
+		AudioListener.volume = 0;
 		soundButton.SetActive(true);
 		muteButton.SetActive(false);
 		PlayerPrefs.SetInt("volume", 0);

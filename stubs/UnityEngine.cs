@@ -122,6 +122,11 @@ namespace UnityEngine
 		}
 	}
 	
+	public static class AudioListener
+	{
+		public static float volume = 1;
+	}
+	
 	public static class Application
 	{
 		// Raised by Quit; the example stops reading clicks.

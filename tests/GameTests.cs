@@ -67,6 +67,9 @@ public class GameTests
 		Assert.Equal("Your Score: 0 / 1500", text(game.score));
 		Assert.Same(game.Sprites[game.globalNumber], game.pic.GetComponentInChildren<RawImage>().texture);
 		Assert.Contains(game.words[game.globalNumber][0], new[] { text(game.button1), text(game.button2) });
+		Assert.True(game.muteButton.activeSelf);
+		Assert.False(game.soundButton.activeSelf);
+		Assert.Equal(1, AudioListener.volume);
 	}
 	
 	[Fact]
@@ -91,13 +94,15 @@ public class GameTests
 		Program.load("start");
 		wordsPics first = Program.game;
 		PlayerPrefs.SetInt("spScore7", 3);
-		PlayerPrefs.SetInt("volume", 0);
+		Program.click("mute");
 		Program.click("replay");
 		Assert.NotSame(first, Program.game);
 		Assert.Equal("Your Score: 3 / 1500", text(Program.game.score));
 		Program.click("reset");
 		Assert.Equal(0, PlayerPrefs.GetInt("spScore7"));
 		Assert.Equal(1, PlayerPrefs.GetInt("volume"));
+		Assert.Equal(1, AudioListener.volume);
+		Assert.True(Program.game.muteButton.activeSelf);
 		Assert.Equal("Your Score: 0 / 1500", text(Program.game.score));
 	}
 	
@@ -148,5 +153,22 @@ public class GameTests
 		Assert.True(Program.game.finalSuccess.activeSelf);
 		Program.click(rightButton());
 		Assert.Equal("Your Score: 1500 / 1500", text(Program.game.score));
+	}
+	
+	[Fact]
+	public void muteSilencesTheGameForLaterLaunchesAndSoundBringsItBack()
+	{
+		Program.load("start");
+		Program.click("mute");
+		Assert.True(Program.game.soundButton.activeSelf);
+		Assert.False(Program.game.muteButton.activeSelf);
+		Assert.Equal(0, AudioListener.volume);
+		Assert.Equal(0, PlayerPrefs.GetInt("volume"));
+		Assert.Contains("muteButton: hidden | soundButton: shown | volume: 0", launch(""));
+		Program.click("sound");
+		Assert.False(Program.game.soundButton.activeSelf);
+		Assert.True(Program.game.muteButton.activeSelf);
+		Assert.Equal(1, AudioListener.volume);
+		Assert.Equal(1, PlayerPrefs.GetInt("volume"));
 	}
 }
