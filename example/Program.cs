@@ -99,13 +99,18 @@ public static class Program
 	public static string screen()
 	{
 		return "picture: " + game.pic.GetComponentInChildren<RawImage>().texture.name
-			+ " | 1: " + game.button1.GetComponentInChildren<Text>().text
-			+ " | 2: " + game.button2.GetComponentInChildren<Text>().text
-			+ " | " + game.score.GetComponentInChildren<Text>().text
+			+ " | 1: " + text(game.button1)
+			+ " | 2: " + text(game.button2)
+			+ " | " + text(game.score)
 			+ " | success panel: " + shown(game.finalSuccess)
 			+ " | muteButton: " + shown(game.muteButton)
 			+ " | soundButton: " + shown(game.soundButton)
 			+ " | volume: " + AudioListener.volume;
+	}
+	
+	public static string text(GameObject gameObject)
+	{
+		return gameObject.GetComponentInChildren<Text>().text;
 	}
 	
 	private static string shown(GameObject gameObject)

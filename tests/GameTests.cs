@@ -13,11 +13,6 @@ public class GameTests
 		PlayerPrefs.DeleteAll();
 	}
 	
-	private static string text(GameObject gameObject)
-	{
-		return gameObject.GetComponentInChildren<Text>().text;
-	}
-	
 	private static void masterAllBut(int word)
 	{
 		for (int i = 0; i < 300; i++)
@@ -31,7 +26,7 @@ public class GameTests
 	/// </summary>
 	private static string rightButton()
 	{
-		return text(Program.game.button1) == Program.game.words[Program.game.globalNumber][0] ? "1" : "2";
+		return Program.text(Program.game.button1) == Program.game.words[Program.game.globalNumber][0] ? "1" : "2";
 	}
 	
 	/// <summary>
@@ -64,9 +59,9 @@ public class GameTests
 		wordsPics game = Program.game;
 		Assert.Equal(1, PlayerPrefs.GetInt("firstPlay"));
 		Assert.Equal(1, PlayerPrefs.GetInt("volume"));
-		Assert.Equal("Your Score: 0 / 1500", text(game.score));
+		Assert.Equal("Your Score: 0 / 1500", Program.text(game.score));
 		Assert.Same(game.Sprites[game.globalNumber], game.pic.GetComponentInChildren<RawImage>().texture);
-		Assert.Contains(game.words[game.globalNumber][0], new[] { text(game.button1), text(game.button2) });
+		Assert.Contains(game.words[game.globalNumber][0], new[] { Program.text(game.button1), Program.text(game.button2) });
 		Assert.True(game.muteButton.activeSelf);
 		Assert.False(game.soundButton.activeSelf);
 		Assert.Equal(1, AudioListener.volume);
@@ -97,13 +92,13 @@ public class GameTests
 		Program.click("mute");
 		Program.click("replay");
 		Assert.NotSame(first, Program.game);
-		Assert.Equal("Your Score: 3 / 1500", text(Program.game.score));
+		Assert.Equal("Your Score: 3 / 1500", Program.text(Program.game.score));
 		Program.click("reset");
 		Assert.Equal(0, PlayerPrefs.GetInt("spScore7"));
 		Assert.Equal(1, PlayerPrefs.GetInt("volume"));
 		Assert.Equal(1, AudioListener.volume);
 		Assert.True(Program.game.muteButton.activeSelf);
-		Assert.Equal("Your Score: 0 / 1500", text(Program.game.score));
+		Assert.Equal("Your Score: 0 / 1500", Program.text(Program.game.score));
 	}
 	
 	[Fact]
@@ -122,9 +117,9 @@ public class GameTests
 		int word = Program.game.globalNumber;
 		Program.click(rightButton());
 		Assert.Equal(1, PlayerPrefs.GetInt("spScore" + word));
-		Assert.Equal("Your Score: 1 / 1500", text(Program.game.score));
+		Assert.Equal("Your Score: 1 / 1500", Program.text(Program.game.score));
 		Program.click("replay");
-		Assert.Equal("Your Score: 1 / 1500", text(Program.game.score));
+		Assert.Equal("Your Score: 1 / 1500", Program.text(Program.game.score));
 		Assert.Contains("Your Score: 1 / 1500", launch(""));
 	}
 	
@@ -132,12 +127,12 @@ public class GameTests
 	public void aWrongClickChangesNoScore()
 	{
 		Program.load("start");
-		while (text(Program.game.button1) == text(Program.game.button2))
+		while (Program.text(Program.game.button1) == Program.text(Program.game.button2))
 		{
 			Program.game.create();
 		}
 		Program.click(rightButton() == "1" ? "2" : "1");
-		Assert.Equal("Your Score: 0 / 1500", text(Program.game.score));
+		Assert.Equal("Your Score: 0 / 1500", Program.text(Program.game.score));
 	}
 	
 	[Fact]
@@ -152,7 +147,7 @@ public class GameTests
 		}
 		Assert.True(Program.game.finalSuccess.activeSelf);
 		Program.click(rightButton());
-		Assert.Equal("Your Score: 1500 / 1500", text(Program.game.score));
+		Assert.Equal("Your Score: 1500 / 1500", Program.text(Program.game.score));
 	}
 	
 	[Fact]
