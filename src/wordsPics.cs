@@ -394,8 +394,13 @@ public class wordsPics : MonoBehaviour
 		number = UnityEngine.Random.Range(0, 2);
 		int firstIndex = 0;
 		int secondIndex = 0;
-		// The other button shows a second word drawn at random from the whole list.
+		// The other button shows a second word drawn at random from the whole list, redrawn while its
+		// Kurdish text is the correct word's, so the question always has a wrong choice.
 		int otherIndex = UnityEngine.Random.Range(0, words.Count);
+		while (words[otherIndex][0] == words[numberz][0])
+		{
+			otherIndex = UnityEngine.Random.Range(0, words.Count);
+		}
 		Debug.Log(number);
 		if (number == 0)
 		{

@@ -126,13 +126,16 @@ public class GameTests
 	[Fact]
 	public void aWrongClickChangesNoScore()
 	{
+		// Entry 77 shares its Kurdish word with entry 11: the other button shows neither.
+		masterAllBut(77);
 		Program.load("start");
-		while (Program.text(Program.game.button1) == Program.text(Program.game.button2))
+		for (int i = 0; i < 3000; i++)
 		{
 			Program.game.create();
+			Assert.NotEqual(Program.text(Program.game.button1), Program.text(Program.game.button2));
 		}
 		Program.click(rightButton() == "1" ? "2" : "1");
-		Assert.Equal("Your Score: 0 / 1500", Program.text(Program.game.score));
+		Assert.Equal("Your Score: 1495 / 1500", Program.text(Program.game.score));
 	}
 	
 	[Fact]
