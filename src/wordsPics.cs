@@ -348,7 +348,7 @@ public class wordsPics : MonoBehaviour
 		totalScore = howmanyitis * 5;
 		Debug.Log(howmanyitis);
 		create();
-		((Text)score.GetComponent(typeof(Text))).text = "Your Score: " + zcore + " / " + (howmanyitis * 5);
+		score.GetComponent<Text>().text = "Your Score: " + zcore + " / " + (howmanyitis * 5);
 	}
 	
 	/// <summary>
@@ -416,8 +416,8 @@ public class wordsPics : MonoBehaviour
 		// word.
 		button1.GetComponentInChildren<Text>().text = "" + words[firstIndex][0];
 		button2.GetComponentInChildren<Text>().text = "" + words[secondIndex][0];
-		((RawImage)pic.GetComponentInChildren(typeof(RawImage))).texture = Sprites[numberz];
-		((Text)score.GetComponent(typeof(Text))).text = "Your Score: " + zcore + " / " + (howmanyitis * 5);
+		pic.GetComponentInChildren<RawImage>().texture = Sprites[numberz];
+		score.GetComponent<Text>().text = "Your Score: " + zcore + " / " + (howmanyitis * 5);
 		// monkey keeps the success panel from being activated more than once while this component
 		// lives; a scene reload starts it again from its default value.
 		if (zcore >= totalScore && monkey == 0)

@@ -38,20 +38,15 @@ namespace UnityEngine
 			return component;
 		}
 		
-		public Component GetComponent(Type type)
+		public T GetComponent<T>() where T : Component
 		{
-			return components.FirstOrDefault(type.IsInstanceOfType);
+			return components.OfType<T>().FirstOrDefault();
 		}
 		
 		// The stand-in has no hierarchy, so only the object itself is searched, where Unity looks first.
 		public T GetComponentInChildren<T>() where T : Component
 		{
-			return (T)GetComponent(typeof(T));
-		}
-		
-		public Component GetComponentInChildren(Type type)
-		{
-			return GetComponent(type);
+			return GetComponent<T>();
 		}
 	}
 	
