@@ -414,8 +414,8 @@ public class wordsPics : MonoBehaviour
 		}
 		// Index 0 of each entry is the Kurdish word shown to the player; index 1 is the English
 		// word.
-		button1.GetComponentInChildren<Text>().text = "" + words[firstIndex][0];
-		button2.GetComponentInChildren<Text>().text = "" + words[secondIndex][0];
+		button1.GetComponentInChildren<Text>().text = words[firstIndex][0];
+		button2.GetComponentInChildren<Text>().text = words[secondIndex][0];
 		pic.GetComponentInChildren<RawImage>().texture = Sprites[numberz];
 		score.GetComponent<Text>().text = "Your Score: " + zcore + " / " + (howmanyitis * 5);
 		// monkey keeps the success panel from being activated more than once while this component
