@@ -348,7 +348,7 @@ public class wordsPics : MonoBehaviour
 		totalScore = howmanyitis * 5;
 		Debug.Log(howmanyitis);
 		create();
-		score.GetComponent<Text>().text = "Your Score: " + zcore + " / " + (howmanyitis * 5);
+		score.GetComponent<Text>().text = "Your Score: " + zcore + " / " + totalScore;
 	}
 	
 	/// <summary>
@@ -417,7 +417,7 @@ public class wordsPics : MonoBehaviour
 		button1.GetComponentInChildren<Text>().text = words[firstIndex][0];
 		button2.GetComponentInChildren<Text>().text = words[secondIndex][0];
 		pic.GetComponentInChildren<RawImage>().texture = Sprites[numberz];
-		score.GetComponent<Text>().text = "Your Score: " + zcore + " / " + (howmanyitis * 5);
+		score.GetComponent<Text>().text = "Your Score: " + zcore + " / " + totalScore;
 		// monkey keeps the success panel from being activated more than once while this component
 		// lives; a scene reload starts it again from its default value.
 		if (zcore >= totalScore && monkey == 0)
