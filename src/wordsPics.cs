@@ -342,11 +342,11 @@ public class wordsPics : MonoBehaviour
 		}
 		// words must already hold the list here, because the total, the random picks and every
 		// saved-score key are all derived from its count and indexes.
-		howmanyitis = words.Count;
+		wordCount = words.Count;
 		// Each word can score at most 5, so the total is five times the word count; with 300 words
 		// the target is 1500.
-		totalScore = howmanyitis * 5;
-		Debug.Log(howmanyitis);
+		totalScore = wordCount * 5;
+		Debug.Log(wordCount);
 		create();
 		score.GetComponent<Text>().text = "Your Score: " + zcore + " / " + totalScore;
 	}
@@ -525,7 +525,7 @@ public class wordsPics : MonoBehaviour
 	
 	public GameObject finalSuccess;
 	
-	private int howmanyitis;
+	private int wordCount;
 	
 	private int totalScore;
 	
